@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charts;
+using System.Windows.Forms.DataVisualization.Charting;
 
 namespace SherpaX_M
 {

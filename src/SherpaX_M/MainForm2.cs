@@ -1,3 +1,4 @@
+using CenterX_Swsk;
 using System;
 using System.Windows.Forms;
 using System.Data.SQLite;

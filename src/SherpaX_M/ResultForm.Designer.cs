@@ -2,6 +2,8 @@ namespace SherpaX_M
 {
     partial class ResultForm
     {
+        #region Windows Form Designer generated code
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -1440,5 +1442,142 @@ namespace SherpaX_M
             this.PerformLayout();
 
         }
+
+        #endregion
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.PictureBox btnSaveImage;
+        private System.Windows.Forms.PictureBox btnSaveExcel;
+        private System.Windows.Forms.Label laUserResult;
+        private System.Windows.Forms.Label tvHandsOffTime;
+        private System.Windows.Forms.Label tvPersonalFix5;
+        private System.Windows.Forms.Label tvPersonalFix22;
+        private System.Windows.Forms.Label tvPersonalFix19;
+        private System.Windows.Forms.Label tvPersonalFix15;
+        private System.Windows.Forms.Label txVentilationPer;
+        private System.Windows.Forms.Label txCompressionPer;
+        private System.Windows.Forms.Label tvPersonalFix10;
+        private System.Windows.Forms.Label tvPersonalFix9;
+        private System.Windows.Forms.Label tvPersonalFix8;
+        private System.Windows.Forms.Label tvPersonalFix7;
+        private System.Windows.Forms.Label tvPersonalFix33;
+        private System.Windows.Forms.Label txUserNum;
+        private System.Windows.Forms.PictureBox btnRightUser;
+        private System.Windows.Forms.PictureBox btnLeftUser;
+        private System.Windows.Forms.Label TxTotalScore;
+        private System.Windows.Forms.Label txAverageVolume;
+        private System.Windows.Forms.Label txGoodRespCount;
+        private System.Windows.Forms.Label txTotalRespCount;
+        private System.Windows.Forms.Label txAverageRate;
+        private System.Windows.Forms.Label txAverageDepth;
+        private System.Windows.Forms.Label txGoodCompCount;
+        private System.Windows.Forms.Label txTotalCompCount;
+        private System.Windows.Forms.Label txTimePer;
+        private System.Windows.Forms.Label txVolumePer;
+        private System.Windows.Forms.Label tvPersonalFix30;
+        private System.Windows.Forms.Label tvPersonalFix29;
+        private System.Windows.Forms.Label tvPersonalFix28;
+        private System.Windows.Forms.Label tvPersonalFix4;
+        private System.Windows.Forms.Label tvPersonalFix3;
+        private System.Windows.Forms.Label tvPersonalFix2;
+        private System.Windows.Forms.Label tvPersonalFix1;
+        private System.Windows.Forms.Label txRuntime;
+        private System.Windows.Forms.Label txDate;
+        private System.Windows.Forms.DataVisualization.Charting.Chart PersonalCompChart;
+        private System.Windows.Forms.Label txRight;
+        private System.Windows.Forms.Label txLeft;
+        private System.Windows.Forms.Label txCenter;
+        private System.Windows.Forms.Label txDown;
+        private System.Windows.Forms.Label txUp;
+        private System.Windows.Forms.Label txCompleteRelease;
+        private System.Windows.Forms.Label txIncompleteRelease;
+        private System.Windows.Forms.Label txExcessiveRate;
+        private System.Windows.Forms.Label txSufficientRate;
+        private System.Windows.Forms.Label txInsufficientRate;
+        private System.Windows.Forms.Label txExcessiveDepth;
+        private System.Windows.Forms.Label txSufficientDepth;
+        private System.Windows.Forms.Label txInsufficientDepth;
+        private System.Windows.Forms.Label txExcessiveTime;
+        private System.Windows.Forms.Label txSufficientTime;
+        private System.Windows.Forms.Label txInsufficientTime;
+        private System.Windows.Forms.Label txExcessiveVolume;
+        private System.Windows.Forms.Label txSufficientVolume;
+        private System.Windows.Forms.Label txInsufficientVolume;
+        private System.Windows.Forms.Label txPositionPer;
+        private System.Windows.Forms.Label txReleasePer;
+        private System.Windows.Forms.Label txRatePer;
+        private System.Windows.Forms.Label txDepthPer;
+        private System.Windows.Forms.Label tvPersonalFix42;
+        private System.Windows.Forms.Label tvPersonalFix38;
+        private System.Windows.Forms.Label tvPersonalFix34;
+        private System.Windows.Forms.Label tvPersonalFix41;
+        private System.Windows.Forms.Label tvPersonalFix40;
+        private System.Windows.Forms.Label tvPersonalFix39;
+        private System.Windows.Forms.Label tvPersonalFix37;
+        private System.Windows.Forms.Label tvPersonalFix36;
+        private System.Windows.Forms.Label tvPersonalFix35;
+        private System.Windows.Forms.Label tvPersonalFix25;
+        private System.Windows.Forms.Label tvPersonalFix27;
+        private System.Windows.Forms.Label tvPersonalFix26;
+        private System.Windows.Forms.Label tvPersonalFix24;
+        private System.Windows.Forms.Label tvPersonalFix23;
+        private System.Windows.Forms.Label tvPersonalFix21;
+        private System.Windows.Forms.Label tvPersonalFix20;
+        private System.Windows.Forms.Label tvPersonalFix18;
+        private System.Windows.Forms.Label tvPersonalFix17;
+        private System.Windows.Forms.Label tvPersonalFix16;
+        private System.Windows.Forms.Label tvPersonalFix14;
+        private System.Windows.Forms.Label tvPersonalFix13;
+        private System.Windows.Forms.Label tvPersonalFix12;
+        private System.Windows.Forms.Label tvPersonalFix11;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer saveTimer_Personal;
+        private System.Windows.Forms.Label tvPersonalFix32;
+        private System.Windows.Forms.Label tvPersonalFix31;
+        private System.Windows.Forms.Label tvPersonalFix6;
+        private System.Windows.Forms.Label laGroupResult;
+        private System.Windows.Forms.PictureBox btnGroupResult;
+        private System.Windows.Forms.PictureBox btnUserResult;
+        private System.Windows.Forms.PictureBox btnBack;
+        private System.Windows.Forms.DataVisualization.Charting.Chart PersonalRespChart;
+        private System.Windows.Forms.Label tvFormName;
+        private System.Windows.Forms.Label tvRespCount;
+        private System.Windows.Forms.Label tvCompCount;
+        private System.Windows.Forms.Label tvGroupFix7;
+        private System.Windows.Forms.Label tvGroupFix6;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_volume;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_time;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_position;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_release;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_rate;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_depth;
+        private System.Windows.Forms.Label tvUserCount;
+        private System.Windows.Forms.Label tvRespVolumePer;
+        private System.Windows.Forms.Label tvRespTimePer;
+        private System.Windows.Forms.Label tvCompPositionPer;
+        private System.Windows.Forms.Label tvCompReleasePer;
+        private System.Windows.Forms.Label tvCompRatePer;
+        private System.Windows.Forms.Label tvCompDepthPer;
+        private System.Windows.Forms.Label tvGroupFix4;
+        private System.Windows.Forms.Label tvAverageVolume;
+        private System.Windows.Forms.Label tvGroupFix5;
+        private System.Windows.Forms.Label tvGroupFix1;
+        private System.Windows.Forms.Label tvVentilationPer;
+        private System.Windows.Forms.Label tvTotalScore;
+        private System.Windows.Forms.Label tvCompressionPer;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart2;
+        private System.Windows.Forms.Label tvAverageRate;
+        private System.Windows.Forms.Label tvAverageDepth;
+        private System.Windows.Forms.Label tvGroupFix3;
+        private System.Windows.Forms.Label tvGroupFix2;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart1;
+        private System.Windows.Forms.Timer saveTimer_Group;
+        private System.Windows.Forms.PictureBox picGroup;
+        private System.Windows.Forms.Label laGroupName;
+        private System.Windows.Forms.Label laUserName;
+        private System.Windows.Forms.PictureBox picUser;
+        private System.Windows.Forms.Timer timer2;
+        private System.Windows.Forms.Label tvPersonalFix43;
+        private System.Windows.Forms.Label tvCCF;
     }
 }

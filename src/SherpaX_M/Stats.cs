@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SherpaX_M
+{
+    public class Stats : Form
+    {
+    }
+}
