@@ -1641,6 +1641,7 @@ namespace SherpaX_M
         private void btnSave_Click(object sender, EventArgs e)
         {
             Get_User_Name();
+            Global.mainForm.SendUserName();
             // When Global.UserName is 1, SetUserInfo is called once per signed-in user with the
             // zero-based seat index (ID − 1), in the current order of Connected_UserID. For
             // example, IDs 3 and 7 give calls with 2 and 6. Any other value makes a single call
