@@ -1,0 +1,18 @@
+#!/usr/bin/env bash
+# Builds the program and its tests, lays out the working folder the program needs next to the
+# test assembly (see workdir.sh) and runs the tests there under Mono. Needs DISPLAY (an X server).
+set -e
+here=$(cd "$(dirname "$0")" && pwd)
+dotnet build "$here/SherpaX_M.Tests/SherpaX_M.Tests.csproj" -c Release -nologo -v q -clp:ErrorsOnly
+out="$here/SherpaX_M.Tests/bin/Release/net48"
+rm -rf "$out/work"
+"$here/../workdir.sh" "$out/work"
+runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+cd "$out/work"
+set +e
+mono "$runner" "$out/SherpaX_M.Tests.dll" -parallel none -noshadow "$@" | tee "$out/work/xunit.log"
+rc=${PIPESTATUS[0]}
+# The closing line in the plain form: N passed, N failed.
+sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$out/work/xunit.log" |
+  awk '{ print "tests: " $1 - $2 - $3 - $4 " passed, " $2 + $3 " failed, " $4 " skipped" }'
+exit $rc
