@@ -373,6 +373,8 @@ public struct Msg_S_EvaluationResultRep
         stream.WriteByte(comp_HandsOffTime_upper);
         stream.WriteByte(comp_CCF_fraction_lower);
         stream.WriteByte(comp_CCF_fraction_upper);
+        stream.WriteByte(total_score_upper);
+        stream.WriteByte(total_score_lower);
         stream.WriteByte(stop_byte);
         stream.WriteByte(tablet_id);
 

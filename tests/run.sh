@@ -5,14 +5,16 @@ set -e
 here=$(cd "$(dirname "$0")" && pwd)
 dotnet build "$here/SherpaX_M.Tests/SherpaX_M.Tests.csproj" -c Release -nologo -v q -clp:ErrorsOnly
 out="$here/SherpaX_M.Tests/bin/Release/net48"
-rm -rf "$out/work"
-"$here/../workdir.sh" "$out/work"
+# The xunit runner works in the assembly's folder, so the program's files are laid out there,
+# anew for each run.
+rm -rf "$out"/C:*
+"$here/../workdir.sh" "$out"
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
-cd "$out/work"
+cd "$out"
 set +e
-mono "$runner" "$out/SherpaX_M.Tests.dll" -parallel none -noshadow "$@" | tee "$out/work/xunit.log"
+mono "$runner" "$out/SherpaX_M.Tests.dll" -parallel none -noshadow "$@" | tee "$out/xunit.log"
 rc=${PIPESTATUS[0]}
 # The closing line in the plain form: N passed, N failed.
-sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$out/work/xunit.log" |
+sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$out/xunit.log" |
   awk '{ print "tests: " $1 - $2 - $3 - $4 " passed, " $2 + $3 " failed, " $4 " skipped" }'
 exit $rc
