@@ -180,7 +180,7 @@ namespace SherpaX_M
             }
 
             string strFilePath = @"C:\BrariTo\SherpaX\Data\SherpaXM_DataBase.dat";
-            string dbPath = string.Format("Data Source={0},Version=3;", strFilePath);
+            string dbPath = string.Format("Data Source={0};Version=3;", strFilePath);
 
             try
             {
@@ -289,7 +289,7 @@ namespace SherpaX_M
 
             // Must be the same path that Check_SherpaXM_DataBase_Exsits creates.
             string strFilePath = @"C:\BrariTo\SherpaX\Data\SherpaXM_DataBase.dat";
-            string dbPath = string.Format("Data Source={0},Version=3;", strFilePath);
+            string dbPath = string.Format("Data Source={0};Version=3;", strFilePath);
 
             try
             {
