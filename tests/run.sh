@@ -12,7 +12,7 @@ rm -rf "$out"/C:*
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 cd "$out"
 set +e
-mono "$runner" "$out/SherpaX_M.Tests.dll" -parallel none -noshadow "$@" | tee "$out/xunit.log"
+mono "$runner" "$out/SherpaX_M.Tests.dll" -parallel none -noappdomain "$@" | tee "$out/xunit.log"
 rc=${PIPESTATUS[0]}
 # The closing line in the plain form: N passed, N failed.
 sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$out/xunit.log" |

@@ -97,7 +97,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class DataPoint
     {
         internal string AxisLabel;
-        internal double[] YValues;
+        public double[] YValues { get; internal set; }
         public Color Color { get; set; }
     }
 

@@ -117,6 +117,38 @@ namespace SherpaX_M.Tests
         }
     }
 
+    /// <summary>
+    /// Keeps Global's per-trainee state and gives it back on Dispose, so a test may set up trainees
+    /// of its own without changing what the other tests see.
+    /// </summary>
+    class GlobalState : IDisposable
+    {
+        readonly Dictionary<FieldInfo, object> saved = new Dictionary<FieldInfo, object>();
+
+        public GlobalState()
+        {
+            foreach (FieldInfo f in typeof(Global).GetFields(BindingFlags.Static | BindingFlags.Public))
+            {
+                object value = f.GetValue(null);
+                if (value is Array a) { saved[f] = a.Clone(); Array.Clear(a, 0, a.Length); }
+                else if (value is List<int> l) { saved[f] = new List<int>(l); l.Clear(); }
+                else if (!(value is Form)) saved[f] = value;
+            }
+            Global.LoginCount = 0;
+        }
+
+        public void Dispose()
+        {
+            foreach (var kv in saved)
+            {
+                object now = kv.Key.GetValue(null);
+                if (now is Array a) Array.Copy((Array)kv.Value, a, a.Length);
+                else if (now is List<int> l) { l.Clear(); l.AddRange((List<int>)kv.Value); }
+                else kv.Key.SetValue(null, kv.Value);
+            }
+        }
+    }
+
     /// <summary>A test's device: a TCP client of the program's server that keeps what it receives.</summary>
     class Device : IDisposable
     {
