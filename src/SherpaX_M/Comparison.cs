@@ -80,22 +80,8 @@ namespace SherpaX_M
             ((System.ComponentModel.ISupportInitialize)btnBack).BeginInit();
             SuspendLayout();
 
-            btnBack.BackColor = Color.Transparent;
-            btnBack.Image = Properties.Resources.btn_back;
-            btnBack.Location = new Point(12, 15);
-            btnBack.Name = "btnBack";
-            btnBack.Size = new Size(85, 85);
-            btnBack.SizeMode = PictureBoxSizeMode.CenterImage;
-            btnBack.TabStop = false;
+            SavedEvaluations.LayOutHeader(btnBack, tvFormName);
             btnBack.Click += btnBack_Click;
-
-            tvFormName.BackColor = Color.Transparent;
-            tvFormName.Font = new Font("HY견고딕", 39.75F, FontStyle.Bold, GraphicsUnit.Point, 129);
-            tvFormName.ForeColor = SystemColors.Control;
-            tvFormName.Location = new Point(0, 25);
-            tvFormName.Name = "tvFormName";
-            tvFormName.Size = new Size(1920, 85);
-            tvFormName.TextAlign = ContentAlignment.MiddleCenter;
 
             Font font = new Font("나눔고딕", 14.25F, FontStyle.Bold, GraphicsUnit.Point, 129);
             Label[] heads = { laComparison1, laComparison2 };

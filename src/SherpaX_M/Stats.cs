@@ -55,6 +55,26 @@ namespace SherpaX_M
             return row[column] is DBNull ? 0 : Convert.ToDouble(row[column]);
         }
 
+        /// <summary>The back button and title of the Stats and Comparison screens, as IconGuidance has them.</summary>
+        internal static void LayOutHeader(PictureBox btnBack, Label tvFormName)
+        {
+            btnBack.BackColor = Color.Transparent;
+            btnBack.Image = Properties.Resources.btn_back;
+            btnBack.Location = new Point(12, 15);
+            btnBack.Name = "btnBack";
+            btnBack.Size = new Size(85, 85);
+            btnBack.SizeMode = PictureBoxSizeMode.CenterImage;
+            btnBack.TabStop = false;
+
+            tvFormName.BackColor = Color.Transparent;
+            tvFormName.Font = new Font("HY견고딕", 39.75F, FontStyle.Bold, GraphicsUnit.Point, 129);
+            tvFormName.ForeColor = SystemColors.Control;
+            tvFormName.Location = new Point(0, 25);
+            tvFormName.Name = "tvFormName";
+            tvFormName.Size = new Size(1920, 85);
+            tvFormName.TextAlign = ContentAlignment.MiddleCenter;
+        }
+
         /// <summary>How the lists of Comparison name an evaluation.</summary>
         internal static string Title(DataRow row)
         {
@@ -112,22 +132,8 @@ namespace SherpaX_M
             ((System.ComponentModel.ISupportInitialize)dgvStats).BeginInit();
             SuspendLayout();
 
-            btnBack.BackColor = Color.Transparent;
-            btnBack.Image = Properties.Resources.btn_back;
-            btnBack.Location = new Point(12, 15);
-            btnBack.Name = "btnBack";
-            btnBack.Size = new Size(85, 85);
-            btnBack.SizeMode = PictureBoxSizeMode.CenterImage;
-            btnBack.TabStop = false;
+            SavedEvaluations.LayOutHeader(btnBack, tvFormName);
             btnBack.Click += btnBack_Click;
-
-            tvFormName.BackColor = Color.Transparent;
-            tvFormName.Font = new Font("HY견고딕", 39.75F, FontStyle.Bold, GraphicsUnit.Point, 129);
-            tvFormName.ForeColor = SystemColors.Control;
-            tvFormName.Location = new Point(0, 25);
-            tvFormName.Name = "tvFormName";
-            tvFormName.Size = new Size(1920, 85);
-            tvFormName.TextAlign = ContentAlignment.MiddleCenter;
 
             dgvStats.AllowUserToAddRows = false;
             dgvStats.AllowUserToDeleteRows = false;

@@ -14,6 +14,8 @@ namespace SherpaX_M.Tests
         /// <summary>Trainees 3 and 1 with results, as the device messages leave them.</summary>
         static GlobalState TwoTrainees()
         {
+            // The main window first: its Load resets the trainee list.
+            MainForm main = App.Main;
             var state = new GlobalState();
             Global.Connected_UserID.AddRange(new[] { 3, 1 });
             Global.LoginCount = 2;
