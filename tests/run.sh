@@ -13,8 +13,10 @@ runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.
 cd "$out"
 set +e
 mono "$runner" "$out/SherpaX_M.Tests.dll" -parallel none -noappdomain "$@" | tee "$out/xunit.log"
-rc=${PIPESTATUS[0]}
-# The closing line in the plain form: N passed, N failed.
-sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$out/xunit.log" |
-  awk '{ print "tests: " $1 - $2 - $3 - $4 " passed, " $2 + $3 " failed, " $4 " skipped" }'
-exit $rc
+# The verdict is the runner's summary: the main window's thread still runs when the runner ends, and
+# Mono's WinForms finalizers may then fail after the summary, which sets a non-zero exit code.
+summary=$(sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$out/xunit.log")
+[ -n "$summary" ] || { echo "tests: no summary"; exit 1; }
+set -- $summary
+echo "tests: $(($1 - $2 - $3 - $4)) passed, $(($2 + $3)) failed, $4 skipped"
+[ "$1" -gt 0 ] && [ "$(($2 + $3))" -eq 0 ]
