@@ -140,9 +140,10 @@ namespace SherpaX_M
         private void saveTimer_Tick(object sender, EventArgs e)
         {
 
-            // This posts the value update for this trainee to the UI thread, where it runs after
-            // this handler returns. The capture on the next line runs now.
+            // This posts the value update for this trainee to the UI thread; DoEvents runs it and
+            // paints it, so the capture on the next line shows this trainee.
             SaveImagePreAction(saveCount);
+            Application.DoEvents();
             Global.resultForm.saveImageFile_PersonalResult(saveCount);
             saveCount++;
 
@@ -277,8 +278,8 @@ namespace SherpaX_M
         /// <summary>
         /// Loads the result values and ID for the trainee at position UserID in
         /// Global.Connected_UserID. The pair is posted to the UI thread through BeginInvoke, so it
-        /// runs after the calling handler finishes, and Join only waits for the post. Exceptions
-        /// such as an index past the end are written to the console only.
+        /// runs when the UI thread next handles its messages, and Join only waits for the post.
+        /// Exceptions such as an index past the end are written to the console only.
         /// </summary>
         private void SaveImagePreAction(int UserID)
         {
@@ -290,8 +291,8 @@ namespace SherpaX_M
                     try
                     {
                         
-                        Set_Value_PersonalResult(Global.Connected_UserID[UserID]+1);
-                        SetID2(Global.Connected_UserID[UserID]);
+                        Set_Value_PersonalResult(Global.Connected_UserID[UserID]);
+                        SetID2(Global.Connected_UserID[UserID] - 1);
                        
 
                     }

@@ -1,7 +1,9 @@
 using System;
 using System.Data.SQLite;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using OfficeOpenXml;
 using Xunit;
@@ -62,6 +64,50 @@ namespace SherpaX_M.Tests
                 App.Click(form, "btnBack_Click");
                 Assert.True(App.Ui(() => form.IsDisposed || !form.Visible));
                 Assert.True(App.Ui(() => App.Main.Visible));
+            }
+        }
+
+        [Fact]
+        public void ImageSaveShowsEachTraineeInTheirOwnPicture()
+        {
+            using (TwoTrainees())
+            {
+                // A third trainee, 8, with no name entered.
+                Global.Connected_UserID.Add(8);
+                Global.LoginCount = 3;
+                Global.TotalCompCount[7] = 10;
+                ResultForm form = OpenResults();
+                DateTime start = DateTime.Now.AddSeconds(-1);
+                App.Click(form, "btnSaveImage_Click");
+                App.WaitFor(() => App.Open<Form>("MessageBoxForm") != null, 30000);
+                App.Ui(() => App.Open<Form>("MessageBoxForm").Close());
+
+                // Each trainee's picture against the same labels drawn with that trainee's texts in
+                // the save's gray: number, name and compressions.
+                Label[] labels = new[] { "txUserNum", "laUserName", "txTotalCompCount" }.Select(n => App.Get<Label>(form, n)).ToArray();
+                foreach (string[] texts in new[] { new[] { "1", "Kim", " 100 " }, new[] { "3", "Park", " 50 " }, new[] { "8", "", " 10 " } })
+                {
+                    string file = Directory.GetFiles(".").Select(Path.GetFileName).Single(f =>
+                        f.StartsWith(@"C:\SherpaX_Result\CaptureImage\UserResult\") && f.Contains(@"\UserResult" + texts[0] + "_") && File.GetLastWriteTime(f) >= start);
+                    App.Ui(() =>
+                    {
+                        for (int i = 0; i < labels.Length; i++) { labels[i].Text = texts[i]; labels[i].ForeColor = Color.Gray; }
+                    });
+                    Thread.Sleep(300);
+                    using (var saved = new Bitmap(file))
+                        foreach (Label label in labels)
+                        {
+                            Rectangle area = App.Ui(() => { Application.DoEvents(); return label.RectangleToScreen(label.ClientRectangle); });
+                            using (var drawn = new Bitmap(area.Width, area.Height))
+                            {
+                                App.Ui(() => { using (Graphics g = Graphics.FromImage(drawn)) g.CopyFromScreen(area.Location, Point.Empty, area.Size); });
+                                bool same = Enumerable.Range(0, area.Width * area.Height).All(p =>
+                                    saved.GetPixel(area.X + p % area.Width, area.Y + p / area.Width).ToArgb() == drawn.GetPixel(p % area.Width, p / area.Width).ToArgb());
+                                Assert.True(same, Path.GetFileName(file) + " does not show its " + label.Name);
+                            }
+                        }
+                }
+                App.Ui(() => form.Close());
             }
         }
 
