@@ -44,8 +44,7 @@ namespace SherpaX_M
             string currentDate = System.DateTime.Now.ToString("yyyy-MM-dd");
 
             // The worker thread only posts the capture to the UI thread with BeginInvoke, so the
-            // capture and the file write run on the UI thread after the current message handler
-            // returns.
+            // capture and the file write run on the UI thread when it next handles its messages.
             Thread saveImageFile_pre = new Thread(delegate ()
             {
                 this.BeginInvoke((Action)(() =>
@@ -515,9 +514,10 @@ namespace SherpaX_M
             if (saveGroupCount == 0)
             {
                 saveTimer_Group.Stop();
-                // This only posts the capture. It runs after this handler returns, so all the
-                // property changes below have already been applied to the controls by then.
+                // This only posts the capture; DoEvents runs it on the light look already painted,
+                // before the property changes below bring the dark look back.
                 saveImageFile_GroupResult();
+                Application.DoEvents();
 
                 Global.resultForm.BackgroundImage = Properties.Resources.group_result_screen;
                 Global.resultForm.btnGroupResult.Visible = true;

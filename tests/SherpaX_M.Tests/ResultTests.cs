@@ -82,20 +82,13 @@ namespace SherpaX_M.Tests
                 App.WaitFor(() => App.Open<Form>("MessageBoxForm") != null, 30000);
                 App.Ui(() => App.Open<Form>("MessageBoxForm").Close());
 
-                // Each trainee's picture against the same labels drawn with that trainee's texts in
-                // the save's gray: number, name and compressions.
-                Label[] labels = new[] { "txUserNum", "laUserName", "txTotalCompCount" }.Select(n => App.Get<Label>(form, n)).ToArray();
-                foreach (string[] texts in new[] { new[] { "1", "Kim", " 100 " }, new[] { "3", "Park", " 50 " }, new[] { "8", "", " 10 " } })
+                // Each picture against the same labels drawn on screen: the trainee's number, name and
+                // compressions with that trainee's texts in the save's gray, then the group's values.
+                Action<string, Control[]> shows = (file, labels) =>
                 {
-                    string file = Directory.GetFiles(".").Select(Path.GetFileName).Single(f =>
-                        f.StartsWith(@"C:\SherpaX_Result\CaptureImage\UserResult\") && f.Contains(@"\UserResult" + texts[0] + "_") && File.GetLastWriteTime(f) >= start);
-                    App.Ui(() =>
-                    {
-                        for (int i = 0; i < labels.Length; i++) { labels[i].Text = texts[i]; labels[i].ForeColor = Color.Gray; }
-                    });
                     Thread.Sleep(300);
                     using (var saved = new Bitmap(file))
-                        foreach (Label label in labels)
+                        foreach (Control label in labels)
                         {
                             Rectangle area = App.Ui(() => { Application.DoEvents(); return label.RectangleToScreen(label.ClientRectangle); });
                             using (var drawn = new Bitmap(area.Width, area.Height))
@@ -106,7 +99,22 @@ namespace SherpaX_M.Tests
                                 Assert.True(same, Path.GetFileName(file) + " does not show its " + label.Name);
                             }
                         }
+                };
+                Func<string, string> savedFile = part => Directory.GetFiles(".").Select(Path.GetFileName).Single(f =>
+                    f.StartsWith(@"C:\SherpaX_Result\CaptureImage\") && f.Contains(part) && File.GetLastWriteTime(f) >= start);
+                Label[] personal = new[] { "txUserNum", "laUserName", "txTotalCompCount" }.Select(n => App.Get<Label>(form, n)).ToArray();
+                foreach (string[] texts in new[] { new[] { "1", "Kim", " 100 " }, new[] { "3", "Park", " 50 " }, new[] { "8", "", " 10 " } })
+                {
+                    App.Ui(() =>
+                    {
+                        for (int i = 0; i < personal.Length; i++) { personal[i].Text = texts[i]; personal[i].ForeColor = Color.Gray; }
+                    });
+                    shows(savedFile(@"\UserResult" + texts[0] + "_"), personal);
                 }
+                App.Click(form, "btnGroupResult_Click");
+                Assert.Equal("33.33  /  53.33", Text(form, "tvCompCount"));
+                App.Ui(() => App.Get<Label>(form, "tvCompCount").ForeColor = Color.Gray);
+                shows(savedFile(@"\GroupResult_"), new[] { "tvCompCount", "tvUserCount", "tvTotalScore" }.Select(n => App.Get<Label>(form, n)).ToArray());
                 App.Ui(() => form.Close());
             }
         }
