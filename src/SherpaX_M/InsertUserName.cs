@@ -174,12 +174,12 @@ namespace SherpaX_M
         /// <summary>
         /// Reads the layout choice from byte 14 of the guideline settings file. OpenOrCreate
         /// creates an empty file when none exists, so a missing file is not an error. A missing
-        /// directory or a lack of write access throws, because the file is opened for ReadWrite.
+        /// directory throws, as does a missing file in a folder that cannot be written.
         /// </summary>
         private void Guideline_Load()
         {
             var array = new byte[15];
-            System.IO.Stream stream = new System.IO.FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_Guideline.dat", System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
+            System.IO.Stream stream = new System.IO.FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_Guideline.dat", System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Read);
             // Read may return fewer than 15 bytes, and bytes not read stay 0. Example: a new empty
             // file, or one of 10 bytes, gives array[14] == 0, which selects the 12-seat layout.
             stream.Read(array, 0, array.Length);

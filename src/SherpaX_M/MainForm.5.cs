@@ -100,7 +100,7 @@ namespace SherpaX_M
         private void SET_FND_MODE_LOAD()
         {
             FileStream fs = new FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_FND.dat",
-            FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileMode.OpenOrCreate, FileAccess.Read);
 
             // A new, empty file makes ReadByte return -1, which casts to 255 and shows fnd_on.
             Global.FND_MODE = (byte)fs.ReadByte();
@@ -120,7 +120,7 @@ namespace SherpaX_M
 
             byte[] buf = new byte[15];
             FileStream fs = new FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_Guideline.dat",
-            FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileMode.OpenOrCreate, FileAccess.Read);
 
             // On a new or short file, unread bytes stay 0, so the limits are 0 and layout 0 is
             // used.

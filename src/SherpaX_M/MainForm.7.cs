@@ -22,7 +22,7 @@ namespace SherpaX_M
 			// leaves only the trailing flags at 0.
 			var EvaluationSection = new byte[6];
 			string EvaluationSectionPath = @"C:\Program Files (x86)\BrariTo\SherpaX\Data\SettingData_EvaluationSection.dat";
-			FileStream fsEvaluationSection = new FileStream(EvaluationSectionPath, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+			FileStream fsEvaluationSection = new FileStream(EvaluationSectionPath, FileMode.OpenOrCreate, FileAccess.Read);
 			fsEvaluationSection.Read(EvaluationSection, 0, EvaluationSection.Length);
 			CompDepth_Evalaution = EvaluationSection[0];
 			CompRate_Evalaution = EvaluationSection[1];
@@ -433,7 +433,7 @@ namespace SherpaX_M
 		{
 			var save = new byte[3];
 			string savePath = @"C:\Program Files (x86)\BrariTo\SherpaX\Data\SettingData_EvaluationMethod.dat";
-			FileStream fsEvaluationMethod = new FileStream(savePath, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+			FileStream fsEvaluationMethod = new FileStream(savePath, FileMode.OpenOrCreate, FileAccess.Read);
 			fsEvaluationMethod.Read(save, 0, save.Length);
 			// A missing or empty file gives method 0, which falls into the last branch and reads
 			// ratios 0 and 0 from the zeroed buffer.

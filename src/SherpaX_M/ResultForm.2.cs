@@ -87,7 +87,7 @@ namespace SherpaX_M
             // OpenOrCreate creates an empty file if none exists. Read then returns 0 bytes and
             // every setting stays 0. A shorter file also leaves its missing trailing settings at
             // 0, because the return value of Read is not checked.
-            FileStream fs = new FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_Guideline.dat", FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream fs = new FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_Guideline.dat", FileMode.OpenOrCreate, FileAccess.Read);
             fs.Read(buf, 0, buf.Length);
 
             CompDepth_Min = buf[0];
@@ -113,7 +113,7 @@ namespace SherpaX_M
             // Same layout rules as Guideline_Load: one byte per setting, and missing bytes read as
             // 0.
             byte[] buf = new byte[6];
-            FileStream fs = new FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_EvaluationSection.dat", FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream fs = new FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_EvaluationSection.dat", FileMode.OpenOrCreate, FileAccess.Read);
             fs.Read(buf, 0, buf.Length);
 
             CompDepth_Evalaution = buf[0];

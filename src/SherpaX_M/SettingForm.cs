@@ -236,7 +236,7 @@ namespace SherpaX_M
 
             // A missing file is created empty. Read's return count is ignored, so any bytes the
             // file lacks stay zero in the array.
-            FileStream fStream = new FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_Guideline.dat", FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream fStream = new FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_Guideline.dat", FileMode.OpenOrCreate, FileAccess.Read);
             fStream.Read(settingDatas, 0, settingDatas.Length);
    
             // Setting a Value outside the control's Minimum..Maximum throws
@@ -271,7 +271,7 @@ namespace SherpaX_M
 
             // A missing or short file leaves the unread flags at zero. Those flags then show as
             // unchecked unless zero equals Use.
-            FileStream fStream = new FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_EvaluationSection.dat", FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream fStream = new FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_EvaluationSection.dat", FileMode.OpenOrCreate, FileAccess.Read);
             fStream.Read(settingDatas, 0, settingDatas.Length);
 
             CompDepth_Evalaution       = settingDatas[(int)SettingData_EvaluationSection.CompDepth];
@@ -345,7 +345,7 @@ namespace SherpaX_M
 
             // A missing or short file leaves the unread bytes at zero. Zero ratios must be within
             // the ratio controls' range, or setting their Value throws.
-            FileStream fStream = new FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_EvaluationMethod.dat", FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream fStream = new FileStream("C:\\Program Files (x86)\\BrariTo\\SherpaX\\Data\\SettingData_EvaluationMethod.dat", FileMode.OpenOrCreate, FileAccess.Read);
             fStream.Read(settingDatas, 0, settingDatas.Length);
 
             EvaluationMethod           = settingDatas[(int)SettingData_EvaluationMethod.Method];
