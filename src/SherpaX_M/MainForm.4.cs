@@ -381,8 +381,6 @@ namespace SherpaX_M
                                     TempInsufficientRateCnt[i] = InsufficientRateCnt[i];
                                     if (CompRate_Evalaution == 1)
                                         GoodCompCheck--;
-                                    if (CompDepth_Evalaution == 1)
-                                        GoodCompCheck--;
                                     if (i == 0)
                                         Global.mainForm.sherpax1_pic.Image = Global.mainForm.badCompImg;
                                     else if (i == 1)
@@ -543,8 +541,6 @@ namespace SherpaX_M
                                     // incomplete count did.
                                     TempIncompleteRelaxationCnt[i] = IncompleteRelaxationCnt[i];
                                     if (CompRelaxation_Evalaution == 1)
-                                        GoodCompCheck--;
-                                    if (CompRate_Evalaution == 1)
                                         GoodCompCheck--;
                                     if (i == 0)
                                         Global.mainForm.sherpax1_pic.Image = Global.mainForm.badCompImg;
@@ -1377,7 +1373,7 @@ namespace SherpaX_M
                                 // for the same packet.
                                 if (GoodRespCheck == RespCheckCount)
                                 {
-                                    if (CompCheckCount == 2)
+                                    if (RespCheckCount == 2)
                                         GoodRespCount = HwGoodRespCount;
                                     else
                                         GoodRespCount[i] = GoodRespCount[i] + 1;

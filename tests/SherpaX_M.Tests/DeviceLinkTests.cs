@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -94,6 +96,65 @@ namespace SherpaX_M.Tests
                 App.WaitFor(() => App.Get<Label>(main, "txTotalScore2").Text == "99.90");
                 Assert.Same(Field<Image>("rank1Img"), Field<PictureBox>("sherpax2_pic").Image);
                 Assert.Equal(99.9, Global.TotalScore[1], 3);
+
+                // With both breath criteria on (the shipped settings), a good breath takes the
+                // device's own good count.
+                msg.EvaluationResultRep.resp_send_byte_flag = 1;
+                msg.EvaluationResultRep.resp_total_count_lower = 5;
+                msg.EvaluationResultRep.resp_good_count_lower = 4;
+                msg.EvaluationResultRep.resp_volume_sufficient_lower = 5;
+                msg.EvaluationResultRep.resp_time_sufficient_lower = 5;
+                d.Send(msg.EvaluationResultRep.Get(), 53);
+                App.WaitFor(() => Global.TotalRespCount[1] == 5);
+                Assert.Equal(4, Global.GoodRespCount[1]);
+            }
+        }
+
+        [Fact]
+        public void ACriterionThatIsOffDoesNotMarkACompressionBad()
+        {
+            const string section = @"C:\Program Files (x86)\BrariTo\SherpaX\Data\SettingData_EvaluationSection.dat";
+            MainForm main = App.Main;
+            byte[] shipped = File.ReadAllBytes(section);
+            var msg = new MsgClass();
+            msg.EvaluationResultRep.Header = new Msg_SherpaX_Header { S_BIT1 = 0x11, S_BIT2 = 0x22, Msg_ID = 114, Len = 6 };
+            msg.EvaluationResultRep.user_id = 5;   // panel 12
+            msg.EvaluationResultRep.tablet_id = 2;
+            using (var d = new Device())
+            {
+                Action<byte, byte, byte> compressions = (total, slow, completeRelaxations) =>
+                {
+                    msg.EvaluationResultRep.comp_total_count_lower = total;
+                    msg.EvaluationResultRep.comp_depth_sufficient_lower = total;
+                    msg.EvaluationResultRep.comp_rate_insufficient_lower = slow;
+                    msg.EvaluationResultRep.comp_rate_sufficient_lower = (byte)(total - slow);
+                    msg.EvaluationResultRep.comp_relaxation_complete_lower = completeRelaxations;
+                    d.Send(msg.EvaluationResultRep.Get(), 53);
+                    App.WaitFor(() => Global.TotalCompCount[11] == total);
+                };
+                Login(d, 6, 2);
+                App.WaitFor(() => Global.Connected_UserID.Contains(12));
+                try
+                {
+                    // Depth, position and relaxation are scored, rate is not: a slow compression is good.
+                    File.WriteAllBytes(section, new byte[] { 1, 0, 1, 1, 1, 1 });
+                    App.Click(main, "btnStart_Click");
+                    compressions(10, 1, 10);
+                    Assert.Equal(1, Global.GoodCompCount[11]);
+                    App.Click(main, "btnStop_Click");
+
+                    // Rate is scored, relaxation is not: an incomplete relaxation is good.
+                    File.WriteAllBytes(section, new byte[] { 1, 1, 1, 0, 1, 1 });
+                    App.Click(main, "btnStart_Click");
+                    compressions(10, 0, 10);
+                    compressions(12, 0, 10);
+                    Assert.Equal(2, Global.GoodCompCount[11]);
+                    App.Click(main, "btnStop_Click");
+                }
+                finally
+                {
+                    File.WriteAllBytes(section, shipped);
+                }
             }
         }
 
