@@ -374,11 +374,13 @@ namespace SherpaX_M
 			// shows as 00:10:00.
 			evaluationTime.Text = dt.AddSeconds(evaluation_time).ToString("HH:mm:ss");
 			// The timer fires every 1000 ms, so this reaches 0 after Evaluation_Time * 60 ticks.
-			// The stop steps here match btnStop_Click, apart from the result saving flags and
-			// button enabling.
+			// The stop steps here match btnStop_Click.
 			if (evaluation_time == 0.0)
 			{
                 evaluationTimer.Enabled = false;
+                Global.saveResultExcel = true;
+                Global.saveResultImage = true;
+                etc_Button_Enable(true);
                 
                 for (int i = 0; i < Global.LoginCount; i++)
                 {

@@ -196,6 +196,8 @@ namespace SherpaX_M.Tests
                 // Two seconds before the end of the evaluation, the countdown sends the stop.
                 App.Ui(() => typeof(MainForm).GetField("evaluation_time", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, 2.0));
                 Assert.Equal(new byte[] { 3, 3, 3 }, StartReqs(d, 15).Skip(12).ToArray());
+                // As after a manual stop, the other buttons work again.
+                Assert.True(App.Ui(() => App.Get<PictureBox>(main, "btnExit").Enabled && App.Get<PictureBox>(main, "btnSetting").Enabled));
             }
         }
 
