@@ -77,6 +77,10 @@ namespace SherpaX_M
             {
                 this.laUserName16.Visible = visible;
             }
+            else if (UserID == 16)
+            {
+                this.laUserName17.Visible = visible;
+            }
             else if (UserID == 17)
             {
                 this.laUserName18.Visible = visible;
