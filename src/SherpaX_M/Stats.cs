@@ -13,7 +13,7 @@ namespace SherpaX_M
     /// </summary>
     internal static class SavedEvaluations
     {
-        // Same file as in ResultForm.2.cs.
+        // Same file as in ResultForm.GroupAndDatabase.cs.
         internal const string FilePath = @"C:\BrariTo\SherpaX\Data\SherpaXM_DataBase.dat";
 
         static readonly string[] averaged = { "total_score", "accuracy_comp", "accuracy_comp_depth",
