@@ -608,8 +608,8 @@ public struct Msg_S_UserNameRep
         //Header
         Header.S_BIT1         = buffer[ Point + ( count++ ) ];
         Header.S_BIT2         = buffer[ Point + ( count++ ) ];
-        Header.Len         = buffer[ Point + ( count++ ) ];
         Header.Msg_ID            = buffer[ Point + ( count++ ) ];
+        Header.Len         = buffer[ Point + ( count++ ) ];
         
     }
 
@@ -707,8 +707,8 @@ public struct Msg_S_StartReq
         //Header
         Header.S_BIT1         = buffer[ Point + ( count++ ) ];
         Header.S_BIT2         = buffer[ Point + ( count++ ) ];
-        Header.Len         = buffer[ Point + ( count++ ) ];
         Header.Msg_ID            = buffer[ Point + ( count++ ) ];
+        Header.Len         = buffer[ Point + ( count++ ) ];
         Mode = buffer[ Point + (count++)];
         ControlData = buffer[ Point + (count++)];
         CompRate_Min = buffer[ Point + (count++)];

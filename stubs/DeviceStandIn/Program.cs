@@ -200,8 +200,6 @@ static class Program
         {
             case 0x31:
             {
-                // StartReq.Set swaps Len and Msg_ID in the header; the body fields are at the
-                // offsets Get writes them to.
                 Msg_S_StartReq q = new Msg_S_StartReq();
                 q.Set(m, 0);
                 string[] what = { "?", "start", "pause", "stop" };

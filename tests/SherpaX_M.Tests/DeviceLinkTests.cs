@@ -181,6 +181,10 @@ namespace SherpaX_M.Tests
                 Assert.Equal(Global.FND_MODE, data[at + 4]);
                 // CompRate 100-120, CompDepth 50-60 from the shipped SettingData_Guideline.dat.
                 Assert.Equal(new byte[] { 100, 120, 50, 60 }, data.Skip(at + 6).Take(4).ToArray());
+                // Read back with the message's own Set, the header keeps its ID and length.
+                var start = new Msg_S_StartReq();
+                start.Set(data, at);
+                Assert.Equal(new[] { (byte)0x31, data[at + 3] }, new[] { start.Header.Msg_ID, start.Header.Len });
 
                 App.Click(main, "btnPause_Click");
                 App.Click(main, "btnStop_Click");
@@ -245,6 +249,9 @@ namespace SherpaX_M.Tests
                 Assert.Equal(3, at.Count);
                 // A name of n ASCII bytes goes padded to 24 - n characters.
                 Assert.Contains("Lee".PadRight(21) + StringLib.strNotice5, Encoding.UTF8.GetString(d.Received, at[0], at[1] - at[0]));
+                var rep = new Msg_S_UserNameRep();
+                rep.Set(d.Received, at[0]);
+                Assert.Equal(new[] { (byte)0x71, d.Received[at[0] + 3] }, new[] { rep.Header.Msg_ID, rep.Header.Len });
                 Assert.Equal("Lee", Field<Label>("laUserName6").Text);
                 App.Ui(() => App.Open<InsertUserName>().Close());
             }
