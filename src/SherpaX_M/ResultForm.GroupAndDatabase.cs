@@ -5,6 +5,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.IO;
 
 using System.Data.SQLite;
+using System.Globalization;
 
 namespace SherpaX_M
 {
@@ -313,19 +314,19 @@ namespace SherpaX_M
                     Global.AverageCompDepth[Global.Connected_UserID[UserID] - 1] + ",  " +
                     Global.GoodCompCount[Global.Connected_UserID[UserID] - 1] + ", " +
                     Global.AverageCompRate[Global.Connected_UserID[UserID] - 1] + "," +
-                    GoodCompPer + "," +
-                    GoodDepthPer[Global.Connected_UserID[UserID] - 1] + ", " +
+                    GoodCompPer.ToString(CultureInfo.InvariantCulture) + "," +
+                    GoodDepthPer[Global.Connected_UserID[UserID] - 1].ToString(CultureInfo.InvariantCulture) + ", " +
                     Global.InsufficientDepth[Global.Connected_UserID[UserID] - 1] + ",  " +
                     Global.SufficientDepth[Global.Connected_UserID[UserID] - 1] + ",  " +
                     Global.ExcessiveDepth[Global.Connected_UserID[UserID] - 1] + ", " +
-                    GoodRatePer[Global.Connected_UserID[UserID] - 1] + ",  " +
+                    GoodRatePer[Global.Connected_UserID[UserID] - 1].ToString(CultureInfo.InvariantCulture) + ",  " +
                     Global.InsufficientRate[Global.Connected_UserID[UserID] - 1] + ", " +
                     Global.SufficientRate[Global.Connected_UserID[UserID] - 1] + ", " +
                     Global.ExcessiveRate[Global.Connected_UserID[UserID] - 1] + ", " +
-                    GoodReleasePer[Global.Connected_UserID[UserID] - 1] + ", " +
+                    GoodReleasePer[Global.Connected_UserID[UserID] - 1].ToString(CultureInfo.InvariantCulture) + ", " +
                     Global.IncompleteRelease[Global.Connected_UserID[UserID] - 1] + ", " +
                     Global.CompleteRelease[Global.Connected_UserID[UserID] - 1] + "," +
-                    GoodPositionPer[Global.Connected_UserID[UserID] - 1] + ", " +
+                    GoodPositionPer[Global.Connected_UserID[UserID] - 1].ToString(CultureInfo.InvariantCulture) + ", " +
                     Global.UpCount[Global.Connected_UserID[UserID] - 1] + ", " +
                     Global.DownCount[Global.Connected_UserID[UserID] - 1] + ", " +
                     Global.CenterCount[Global.Connected_UserID[UserID] - 1] + ", " +
@@ -334,18 +335,18 @@ namespace SherpaX_M
                     Global.TotalRespCount[Global.Connected_UserID[UserID] - 1] + ", " +
                     Global.AverageRespVolume[Global.Connected_UserID[UserID] - 1] + ", " +
                     Global.GoodRespCount[Global.Connected_UserID[UserID] - 1] + ", " +
-                    GoodRespPer + ", " +
-                    GoodTimePer[Global.Connected_UserID[UserID] - 1] + ", " +
+                    GoodRespPer.ToString(CultureInfo.InvariantCulture) + ", " +
+                    GoodTimePer[Global.Connected_UserID[UserID] - 1].ToString(CultureInfo.InvariantCulture) + ", " +
                     Global.InsufficientTime[Global.Connected_UserID[UserID] - 1] + ", " +
                     Global.SufficientTime[Global.Connected_UserID[UserID] - 1] + ", " +
                     Global.ExcessiveTime[Global.Connected_UserID[UserID] - 1] + ", " +
-                    GoodVolumePer[Global.Connected_UserID[UserID] - 1] + ", " +
+                    GoodVolumePer[Global.Connected_UserID[UserID] - 1].ToString(CultureInfo.InvariantCulture) + ", " +
                     Global.InsufficientVolume[Global.Connected_UserID[UserID] - 1] + ", " +
                     Global.SufficientVolume[Global.Connected_UserID[UserID] - 1] + ", " +
                     Global.ExcessiveVolume[Global.Connected_UserID[UserID] - 1] + ", " +
-                    Global.TotalScore[Global.Connected_UserID[UserID] - 1] + ", " +
+                    Global.TotalScore[Global.Connected_UserID[UserID] - 1].ToString(CultureInfo.InvariantCulture) + ", " +
                     Global.HandsOffTime[Global.Connected_UserID[UserID] - 1] + ", " +
-                    Global.CCF_Fraction[Global.Connected_UserID[UserID] - 1] + ")";
+                    Global.CCF_Fraction[Global.Connected_UserID[UserID] - 1].ToString(CultureInfo.InvariantCulture) + ")";
 
                 SQLiteCommand command = new SQLiteCommand(sql, connection);
                 // Null strings are replaced with "" so no parameter is bound to null.

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SQLite;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -124,9 +125,17 @@ namespace SherpaX_M.Tests
         {
             using (TwoTrainees())
             {
+                Global.TotalScore[0] = 80.5;
                 ResultForm form = OpenResults();
                 DateTime start = DateTime.Now.AddSeconds(-1);
-                App.Click(form, "btnSaveExcel_Click", wait: false);
+                App.Post(() =>
+                {
+                    // Saved where the culture writes a fraction with a decimal comma.
+                    CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                    try { App.Call(form, "btnSaveExcel_Click", form, EventArgs.Empty); }
+                    finally { Thread.CurrentThread.CurrentCulture = culture; }
+                });
                 App.WaitFor(() => App.Open<Form>("MessageBoxForm") != null, 30000);
                 App.Ui(() => App.Open<Form>("MessageBoxForm").Close());
                 App.Ui(() => form.Close());
@@ -150,7 +159,7 @@ namespace SherpaX_M.Tests
                     db.Open();
                     var read = new SQLiteCommand("SELECT user_id, total_comp_count, total_score FROM evaluation_result WHERE group_name = 'G1' ORDER BY user_id", db).ExecuteReader();
                     Assert.True(read.Read());
-                    Assert.Equal(new[] { 1.0, 100, 80 }, new[] { read[0], read[1], read[2] }.Select(System.Convert.ToDouble));
+                    Assert.Equal(new[] { 1.0, 100, 80.5 }, new[] { read[0], read[1], read[2] }.Select(System.Convert.ToDouble));
                     Assert.True(read.Read());
                     Assert.Equal(new[] { 3.0, 50, 40 }, new[] { read[0], read[1], read[2] }.Select(System.Convert.ToDouble));
                     Assert.False(read.Read());
