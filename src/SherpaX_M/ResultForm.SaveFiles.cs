@@ -100,8 +100,8 @@ namespace SherpaX_M
 
         /// <summary>
         /// Captures the screen for the trainee at position UserID of Global.Connected_UserID. It
-        /// runs synchronously on the UI thread with no catch, so a path or save failure propagates
-        /// out of saveTimer_Tick.
+        /// runs synchronously on the UI thread with no catch of its own; saveTimer_Tick catches a
+        /// path or save failure.
         /// </summary>
         private void saveImageFile_PersonalResult(int UserID)
         {
@@ -143,7 +143,16 @@ namespace SherpaX_M
             // paints it, so the capture on the next line shows this trainee.
             SaveImagePreAction(saveCount);
             Application.DoEvents();
-            Global.resultForm.saveImageFile_PersonalResult(saveCount);
+            // A failed capture goes to the console, as the group capture's does, so the count
+            // and the stop check below still run.
+            try
+            {
+                Global.resultForm.saveImageFile_PersonalResult(saveCount);
+            }
+            catch (Exception f)
+            {
+                Console.WriteLine(f);
+            }
             saveCount++;
 
             // This is an exact match, so it relies on LoginCount being at least 1 and on saveCount
